@@ -836,19 +836,20 @@ namespace F910
             panelTenmetu.Left = 300;
             panelTenmetu.Top = 0;
 
-            // The background image is chosen from pictureBox1 to pictureBox7 inside this call, so
-            // it has to run before those picture boxes are disposed below.
+            // The background image is chosen from pictureBox1 to pictureBox7 inside this call and
+            // again whenever the settings are re-read, so the picture boxes below are only removed
+            // from the form, not disposed (Mono drops a disposed PictureBox's image).
             sub_AfiRead();
             //---------------------------------
             //Picturebox1000こすと処理が重い
             //---------------------------------
-            pictureBox1.Dispose();
-            pictureBox2.Dispose();
-            pictureBox3.Dispose();
-            pictureBox4.Dispose();
-            pictureBox5.Dispose();
-            pictureBox6.Dispose();
-            pictureBox7.Dispose();
+            Controls.Remove(pictureBox1);
+            Controls.Remove(pictureBox2);
+            Controls.Remove(pictureBox3);
+            Controls.Remove(pictureBox4);
+            Controls.Remove(pictureBox5);
+            Controls.Remove(pictureBox6);
+            Controls.Remove(pictureBox7);
 
 
             labelTime.Text = "00:00";

@@ -118,6 +118,13 @@ namespace F910.Tests
             if (error != null) throw new TargetInvocationException(error);
         }
 
+        // Writes MainInfo.Afi in the test's settings folder.
+        protected void Settei(params string[] lines)
+        {
+            Directory.CreateDirectory(gInfo);
+            File.WriteAllLines(gInfo + "MainInfo.Afi", lines);
+        }
+
         public static Clock01 ShowClock()
         {
             Clock01 clock = new Clock01();
