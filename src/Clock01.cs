@@ -1891,13 +1891,14 @@ namespace F910
             sf.aAfiall_Set(gArcInfoFolder, "Info1.Afi", 5);
             sf.aAfiall_ReadInit();
             // Reads up to 50 entries from Info1 and up to 300 from Info2 into slots 1 onward, and
-            // slot 0 is never used. An empty value stores a null end marker. The drawing loops
-            // stop at the first null.
+            // slot 0 is never used. An empty value or the end of the list stores a null end marker,
+            // so entries left from a longer earlier read are cut off. The drawing loops stop at
+            // the first null.
             for (int ii = 1; ii <= 50; ii++)
             {
                 if (!sf.aAfiall_Read(ref key, ref dat))
                 {
-                    break;
+                    dat = "";
                 }
                 if (dat == "")
                 {
@@ -1913,7 +1914,7 @@ namespace F910
             {
                 if (!sf.aAfiall_Read(ref key, ref dat))
                 {
-                    break;
+                    dat = "";
                 }
                 if (dat == "")
                 {
