@@ -1,5 +1,3 @@
-using System;
-using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -12,7 +10,6 @@ namespace F910
 	public class X_Help2 : System.Windows.Forms.Form
 	{
 		private System.Windows.Forms.TextBox textHelp;
-		private System.ComponentModel.Container components = null;
 
 		Com1.zClasSc sc = new Com1.zClasSc();
 		string gApliCodeName = "";		//呼出し元アプリ名
@@ -20,18 +17,6 @@ namespace F910
 		public X_Help2()
 		{
 			InitializeComponent();
-		}
-
-		protected override void Dispose( bool disposing )
-		{
-			if( disposing )
-			{
-				if (components != null) 
-				{
-					components.Dispose();
-				}
-			}
-			base.Dispose( disposing );
 		}
 
 		#region Windows フォーム デザイナで生成されたコード 

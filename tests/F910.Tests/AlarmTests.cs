@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -46,13 +47,6 @@ namespace F910.Tests
             if (DateTime.Now.Second > 47) Thread.Sleep((61 - DateTime.Now.Second) * 1000);
         }
 
-        static string[] Join(params string[][] parts)
-        {
-            System.Collections.Generic.List<string> all = new System.Collections.Generic.List<string>();
-            foreach (string[] part in parts) all.AddRange(part);
-            return all.ToArray();
-        }
-
         // Job 4: an alarm set in Set01 (pm 01:30, sound 2, 3 times) plays Wav02 three times in
         // the minute 13:30, on even seconds.
         [Fact]
@@ -81,7 +75,7 @@ namespace F910.Tests
         public void FirstEnabledMatchingSlotFiresAndFlashOnlyPlaysNothing()
         {
             WaitForMinute();
-            Settei(Join(new[] { "Sound=On", "Kcolor=4" }, AlarmNow(1, 1, 5), AlarmNow(2, 2, 5), AlarmNow(3, 5, 5)));
+            Settei(new[] { "Sound=On", "Kcolor=4" }.Concat(AlarmNow(1, 1, 5)).Concat(AlarmNow(2, 2, 5)).Concat(AlarmNow(3, 5, 5)).ToArray());
             Clock01 clock = ShowClock();
             Panel panel = Get<Panel>(clock, "panelTenmetu");
             Assert.True(PumpUntil(() => panel.Left == 0, 3000));
@@ -96,7 +90,7 @@ namespace F910.Tests
         public void ClickSilencesAndSoundOffOnlyFlashes()
         {
             WaitForMinute();
-            Settei(Join(new[] { "Sound=On", "Kcolor=2" }, AlarmNow(1, 3, 29)));
+            Settei(new[] { "Sound=On", "Kcolor=2" }.Concat(AlarmNow(1, 3, 29)).ToArray());
             Clock01 clock = ShowClock();
             Assert.True(PumpUntil(() => Plays(1) == 1, 3000));
             Click(clock, "panelTenmetu_Click");
@@ -104,7 +98,8 @@ namespace F910.Tests
             Assert.Equal(1, Plays(1));
             clock.Close();
 
-            Settei(Join(new[] { "Sound=Off", "Kcolor=2" }, AlarmNow(1, 3, 29)));
+            WaitForMinute();
+            Settei(new[] { "Sound=Off", "Kcolor=2" }.Concat(AlarmNow(1, 3, 29)).ToArray());
             clock = ShowClock();
             Panel panel = Get<Panel>(clock, "panelTenmetu");
             Assert.True(PumpUntil(() => panel.Left == 0, 3000));
