@@ -17,6 +17,7 @@ namespace F910.Tests
         public static readonly string Repo = sub_Repo();
         public static readonly string Home = Path.Combine(Path.GetTempPath(), "f910-home-" + Guid.NewGuid().ToString("N"));
         public static readonly string ExeFolder = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/";
+        protected readonly string gConfig;
         protected readonly string gInfo;
         protected readonly List<string> gMessages = new List<string>();
         protected bool gKaitou = true;   // the answer to Yes/No questions
@@ -31,9 +32,9 @@ namespace F910.Tests
 
         protected Kankyou()
         {
-            string config = Path.Combine(Path.GetTempPath(), "f910-config-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
-            gInfo = Path.Combine(config, "ARC", "Info", "F910") + "/";
+            gConfig = Path.Combine(Path.GetTempPath(), "f910-config-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", gConfig);
+            gInfo = Path.Combine(gConfig, "ARC", "Info", "F910") + "/";
             foreach (string f in Directory.GetFiles(Home, "sound-*")) File.Delete(f);
             File.Delete(Path.Combine(Home, "browser.log"));
             Com1.zClasSc.gMessageKaitou = msg => { gMessages.Add(msg); return gKaitou; };
@@ -44,6 +45,7 @@ namespace F910.Tests
             for (int ii = Application.OpenForms.Count - 1; ii >= 0; ii--) Application.OpenForms[ii].Close();
             Pump(100);
             Com1.zClasSc.gMessageKaitou = null;
+            if (Directory.Exists(gConfig)) Directory.Delete(gConfig, true);
         }
 
         static string sub_Repo()

@@ -129,7 +129,7 @@ namespace F910.Tests
                 Assert.False(Get<CheckBox>(set, "checkNetTimeSet").Visible);
                 Assert.True(Get<CheckBox>(set, "checkNetTimeSet").Checked);
             });
-            File.WriteAllText(Path.Combine(Environment.GetEnvironmentVariable("XDG_CONFIG_HOME"), "ARC", "ArcSenyou.chk"), "");
+            File.WriteAllText(Path.Combine(gConfig, "ARC", "ArcSenyou.chk"), "");
             InSettings(set => Assert.True(Get<CheckBox>(set, "checkNetTimeSet").Visible));
         }
 
