@@ -52,9 +52,7 @@ namespace F910.Tests
         [Fact]
         public void AlarmSetInSettingsPlaysItsSoundTheRepeatCount()
         {
-            Set01 set = new Set01();
-            set.Show();
-            Pump(200);
+            Set01 set = ShowSet();
             Get<CheckBox>(set, "checkBoxSound").Checked = true;
             Get<Label>(set, "labelAmPm1").Text = "pm";
             Get<TextBox>(set, "textBoxHH1").Text = "01";
@@ -135,9 +133,7 @@ namespace F910.Tests
         [Fact]
         public void SoundTestLabelsPlayWhileSoundIsTicked()
         {
-            Set01 set = new Set01();
-            set.Show();
-            Pump(200);
+            Set01 set = ShowSet();
             Get<CheckBox>(set, "checkBoxSound").Checked = false;
             Click(set, "labelOtoTest1_Click");
             Pump(1000);

@@ -135,6 +135,14 @@ namespace F910.Tests
             return clock;
         }
 
+        public static Set01 ShowSet()
+        {
+            Set01 set = new Set01();
+            set.Show();
+            Pump(200);
+            return set;
+        }
+
         // What the clock shows at t: the hour (0-11 beside am/pm, or 24-hour), minutes and date.
         public static string Hyouji(DateTime t, bool jikan24)
         {

@@ -146,9 +146,7 @@ namespace F910.Tests
         [Fact]
         public void FieldCorrectionsStepsAndPreview()
         {
-            Set01 set = new Set01();
-            set.Show();
-            Pump(200);
+            Set01 set = ShowSet();
             string[,] cases = {
                 { "textTouka", "5", "20" }, { "textTouka", "150", "100" }, { "textTouka", "abc", "20" }, { "textTouka", "60", "60" },
                 { "textKcolor", "9", "7" }, { "textKcolor", "-1", "0" },
