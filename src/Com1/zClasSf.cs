@@ -14,6 +14,7 @@ namespace Com1
         string gAfiFname = "";
         string[] gLines = new string[0];
         int gLineNo = 0;
+        string[] gEndAto = new string[0];  //書き直す前の終了行より後の行（Kdate など）
 
         public void aAfiall_Set(string folder, string fileName, int n)
         {
@@ -43,6 +44,10 @@ namespace Com1
         public void aAfiall_WriteInit_Fdel()
         {
             Directory.CreateDirectory(Path.GetDirectoryName(gAfiFname));
+            string[] lines = File.Exists(gAfiFname) ? File.ReadAllLines(gAfiFname, Encoding.UTF8) : new string[0];
+            int ii = Array.IndexOf(lines, gEndMoji) + 1;
+            gEndAto = new string[ii > 0 ? lines.Length - ii : 0];
+            Array.Copy(lines, ii, gEndAto, 0, gEndAto.Length);
             File.Delete(gAfiFname);
         }
         public void aAfiall_Write_AddLine(string key, string value, int n)
@@ -52,6 +57,7 @@ namespace Com1
         public void aAfiall_Write_EndMoji()
         {
             File.AppendAllText(gAfiFname, gEndMoji + Environment.NewLine, new UTF8Encoding(false));
+            File.AppendAllLines(gAfiFname, gEndAto, new UTF8Encoding(false));
         }
     }
 }

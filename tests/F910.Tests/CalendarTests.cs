@@ -96,6 +96,28 @@ namespace F910.Tests
             Assert.Equal(shipped, File.ReadAllText(gInfo + "Info1.Afi"));
         }
 
+        // A holiday added in SetCalen keeps the file's Kdate, so the next start copies nothing over it.
+        [Fact]
+        public void HolidayAddedInSetCalenSurvivesARestart()
+        {
+            Clock01 clock = ShowClock();
+            Mouse(clock, "labelDate_MouseUp", MouseButtons.Left);
+            WhileShown<SetCalen>(() => Click(clock, "labelCalenInfo_Click"), set =>
+            {
+                Get<RadioButton>(set, "radioButton1").Checked = true;
+                Get<TextBox>(set, "textDate1").Text = "20270105";
+                Get<TextBox>(set, "textInfo1").Text = "Company";
+                Click(set, "buttonPut1_Click");
+                Click(set, "buttonKousin_Click");
+            });
+            clock.Close();
+            ShowClock().Close();
+            string shipped = File.ReadAllText(ExeFolder + "Info1.Afi");
+            string text = File.ReadAllText(gInfo + "Info1.Afi");
+            Assert.Contains("=20270105 Company", text);
+            Assert.EndsWith("[END]\n" + shipped.Substring(shipped.IndexOf("Kdate=")), text);
+        }
+
         // Job 10: the info line opens SetCalen; private dates are added, corrected, deleted and
         // loaded back by double click; bad input is refused with a message; "更新" writes
         // Info2.Afi and the calendar shows the change.
