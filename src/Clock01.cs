@@ -249,7 +249,7 @@ namespace F910
             this.labelByou.ForeColor = System.Drawing.Color.LightSeaGreen;
             this.labelByou.Location = new System.Drawing.Point(85, 4);
             this.labelByou.Name = "labelByou";
-            this.labelByou.Size = new System.Drawing.Size(28, 15);
+            this.labelByou.Size = new System.Drawing.Size(28, 17);
             this.labelByou.TabIndex = 2;
             this.labelByou.Text = "00";
             this.labelByou.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
@@ -342,7 +342,7 @@ namespace F910
             this.labelBt1.ForeColor = System.Drawing.Color.Blue;
             this.labelBt1.Location = new System.Drawing.Point(6, 4);
             this.labelBt1.Name = "labelBt1";
-            this.labelBt1.Size = new System.Drawing.Size(15, 9);
+            this.labelBt1.Size = new System.Drawing.Size(15, 12);
             this.labelBt1.TabIndex = 10;
             this.labelBt1.Text = "?";
             this.labelBt1.TextAlign = System.Drawing.ContentAlignment.TopCenter;
@@ -592,7 +592,7 @@ namespace F910
             this.buttonMemoClr.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.buttonMemoClr.Location = new System.Drawing.Point(104, 240);
             this.buttonMemoClr.Name = "buttonMemoClr";
-            this.buttonMemoClr.Size = new System.Drawing.Size(50, 18);
+            this.buttonMemoClr.Size = new System.Drawing.Size(50, 20);
             this.buttonMemoClr.TabIndex = 3;
             this.buttonMemoClr.TabStop = false;
             this.buttonMemoClr.Text = "クリア";
@@ -607,7 +607,7 @@ namespace F910
             this.buttonMemoPut.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.buttonMemoPut.Location = new System.Drawing.Point(44, 240);
             this.buttonMemoPut.Name = "buttonMemoPut";
-            this.buttonMemoPut.Size = new System.Drawing.Size(50, 18);
+            this.buttonMemoPut.Size = new System.Drawing.Size(50, 20);
             this.buttonMemoPut.TabIndex = 2;
             this.buttonMemoPut.TabStop = false;
             this.buttonMemoPut.Text = "保存";
@@ -671,7 +671,7 @@ namespace F910
             this.buttonSmemoGet.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
             this.buttonSmemoGet.Location = new System.Drawing.Point(121, 16);
             this.buttonSmemoGet.Name = "buttonSmemoGet";
-            this.buttonSmemoGet.Size = new System.Drawing.Size(50, 18);
+            this.buttonSmemoGet.Size = new System.Drawing.Size(50, 20);
             this.buttonSmemoGet.TabIndex = 8;
             this.buttonSmemoGet.TabStop = false;
             this.buttonSmemoGet.Text = "読込";
