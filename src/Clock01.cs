@@ -783,15 +783,15 @@ namespace F910
         {
             //■■ 多重起動禁止 Fromのload()の前に書くこと。
             Com1.zClasSc sc1 = new Com1.zClasSc();
-            // The mutex name is derived from the exe folder with the backslashes removed. This
-            // allows one running instance per install folder, while copies in different folders
-            // can run side by side.
+            // The mutex name is derived from the exe folder with the backslashes removed, cut to
+            // 60 characters. This allows one running instance per install folder, while copies in
+            // different folders can run side by side.
             string wpath = sc1.GetApliExeFolderPath();
 
             wpath = sc1.aMojiDelSitei(wpath, @"\");
             if (sc1.aLenM(wpath) > 60)
             {
-                sc1.aLeftM(wpath, 60);
+                wpath = sc1.aLeftM(wpath, 60);
             }
 
             //バックスラッシュは、嫌がられるので消去しました。
@@ -1808,6 +1808,10 @@ namespace F910
         private void buttonCalenDown_Click(object sender, EventArgs e)
         {
             panelMemo.Focus();
+            if (pictureBoxCalen.Image != null)
+            {
+                pictureBoxCalen.Image.Dispose();
+            }
             pictureBoxCalen.Image = null;
             sub_CalendarDown();
             sub_CalendarDisp();
@@ -1818,6 +1822,10 @@ namespace F910
         private void buttonCalenUp_Click(object sender, EventArgs e)
         {
             panelMemo.Focus();
+            if (pictureBoxCalen.Image != null)
+            {
+                pictureBoxCalen.Image.Dispose();
+            }
             pictureBoxCalen.Image = null;
             sub_CalendarUp();
             sub_CalendarDisp();
@@ -2221,6 +2229,17 @@ namespace F910
             if (sc.FileAriCheck(fname))
             {
                 fdat = FileAllLineRead(fname);
+                if (fdat == null)
+                {
+                    // A file that cannot be read is neither shown nor offered for saving over.
+                    sc.aMessage("メモの読み込みに失敗しました。", "エラー");
+                    textBoxMemo.Text = "";
+                    textBoxMemo.Enabled = false;
+                    textPass.Enabled = true;
+                    buttonMemoClr.Enabled = false;
+                    buttonMemoPut.Enabled = false;
+                    return;
+                }
                 if (labelMemoTitle.Text == "Security Memo")
                 {
                     // The key is the entered password with "ja" appended, and the same suffix must
@@ -2406,7 +2425,7 @@ namespace F910
             try
             {
                 // OpenOrCreate means reading a missing file creates an empty one. On any exception
-                // the method beeps and returns the text "0".
+                // the method beeps and returns null.
                 System.IO.FileStream f1 = new System.IO.FileStream(Fname, System.IO.FileMode.OpenOrCreate,
                     System.IO.FileAccess.Read, System.IO.FileShare.Read);
                 System.IO.StreamReader fsr1 = new System.IO.StreamReader(f1, System.Text.Encoding.Default);
@@ -2420,7 +2439,7 @@ namespace F910
             catch (Exception)
             {
                 sc.aBeep();
-                return "0";
+                return null;
             }
         }
 
