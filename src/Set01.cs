@@ -1617,7 +1617,7 @@ namespace F910
 			gApliFolder = sc.GetApliExeFolderPath();
 			sub_AfiRead();
 			sub_AfiRead_AlarmSet();
-			sub_SyortcutCheck();
+			sub_ShortcutCheck();
 			// Cleared after loading because filling the hour and minute boxes above fires their
 			// change handlers and would leave row 5's time in the preview.
 			labelHH24.Text = "- -";
@@ -2034,16 +2034,14 @@ namespace F910
 
 		private void sub_AfiRead()
 		{
-			string TopMost;
-			string sndPlaySound;
-			string sndResult;
-			int iiRed;
+			string ReadVal;
+			int Val;
 
 			// Every read and write helper selects this file first, since the following key calls
 			// rely on the file set by the last aAfiSet.
 			sc.aAfiSet(gArcInfoFolder, "MainInfo.Afi", 10);
-			iiRed = sc.aAfiReadN("FormColor", "w1", 2);
-			switch (iiRed) {
+			Val = sc.aAfiReadN("FormColor", "w1", 2);
+			switch (Val) {
 				case 2:
 					radioFcolor2.Checked = true;
 					break;
@@ -2066,81 +2064,81 @@ namespace F910
 					radioFcolor1.Checked = true;
 					break;
 			}
-			TopMost = sc.aAfiReadM("TopMost", "Off", 0);
-			if (TopMost == "On") {
+			ReadVal = sc.aAfiReadM("TopMost", "Off", 0);
+			if (ReadVal == "On") {
 				checkTopMost.Checked = true;
 			} else {
 				checkTopMost.Checked = false;
 			}
-			sndPlaySound = sc.aAfiReadM("Sound", "Off", 0);
-			if (sndPlaySound == "On") {
+			ReadVal = sc.aAfiReadM("Sound", "Off", 0);
+			if (ReadVal == "On") {
 				checkBoxSound.Checked = true;
 			} else {
 				checkBoxSound.Checked = false;
 			}
-			sndResult = sc.aAfiReadM("TopLock", "Off", 0);
-			if (sndResult == "On") {
+			ReadVal = sc.aAfiReadM("TopLock", "Off", 0);
+			if (ReadVal == "On") {
 				checkTopKotei.Checked = true;
 			} else {
 				checkTopKotei.Checked = false;
 			}
-			sndResult = sc.aAfiReadM("Compact", "Off", 0);
-			if (sndResult == "On") {
+			ReadVal = sc.aAfiReadM("Compact", "Off", 0);
+			if (ReadVal == "On") {
 				checkCompactMode.Checked = true;
 			} else {
 				checkCompactMode.Checked = false;
 			}
-			sndResult = sc.aAfiReadM("Jihou", "Off", 0);
-			if (sndResult == "On") {
+			ReadVal = sc.aAfiReadM("Jihou", "Off", 0);
+			if (ReadVal == "On") {
 				checkJihou.Checked = true;
 			} else {
 				checkJihou.Checked = false;
 			}
-			sndResult = sc.aAfiReadM("Trade", "Off", 0);
-			if (sndResult == "On") {
+			ReadVal = sc.aAfiReadM("Trade", "Off", 0);
+			if (ReadVal == "On") {
 				checkTrade.Checked = true;
 			} else {
 				checkTrade.Checked = false;
 			}
-			sndResult = sc.aAfiReadM("24jikan", "Off", 0);
-			if (sndResult == "On") {
+			ReadVal = sc.aAfiReadM("24jikan", "Off", 0);
+			if (ReadVal == "On") {
 				check24jikan.Checked = true;
 			} else {
 				check24jikan.Checked = false;
 			}
-			iiRed = sc.aAfiReadN("Kcolor","2",2);
+			Val = sc.aAfiReadN("Kcolor","2",2);
 			// Kcolor is accepted in 0-7 and otherwise reset to 2; the label says 1-7, but 0 passes
 			// both here and when writing.
-			if (iiRed <0 | 7 < iiRed) { iiRed = 2; }
-			textKcolor.Text = iiRed.ToString();
-			sndResult = sc.aAfiReadM("ByouDark", "Off", 0);
-			if (sndResult == "On") {
+			if (Val <0 | 7 < Val) { Val = 2; }
+			textKcolor.Text = Val.ToString();
+			ReadVal = sc.aAfiReadM("ByouDark", "Off", 0);
+			if (ReadVal == "On") {
 				checkByouDark.Checked = true;
 			} else {
 				checkByouDark.Checked = false;
 			}
-			sndResult = sc.aAfiReadM("MemoEnd", "Off", 0);
-			if (sndResult == "On") {
+			ReadVal = sc.aAfiReadM("MemoEnd", "Off", 0);
+			if (ReadVal == "On") {
 				checkMemoEnd.Checked = true;
 			} else {
 				checkMemoEnd.Checked = false;
 			}
-			iiRed = sc.aAfiReadN("Opacity", "50", 0);
+			Val = sc.aAfiReadN("Opacity", "50", 0);
 			// Opacity is clamped on reading, but on writing an out-of-range value is replaced by
 			// 50 instead.
-			if (iiRed < 20) { iiRed = 20; }
-			if (iiRed > 100) { iiRed = 100; }
-			textTouka.Text = iiRed.ToString();
+			if (Val < 20) { Val = 20; }
+			if (Val > 100) { Val = 100; }
+			textTouka.Text = Val.ToString();
 			// The default "wOn" never equals "On", so a missing key leaves the box unchecked; the
 			// same holds for "wOff" below.
-			sndResult = sc.aAfiReadM("PassMoji", "wOn", 0);
-			if (sndResult == "On") {
+			ReadVal = sc.aAfiReadM("PassMoji", "wOn", 0);
+			if (ReadVal == "On") {
 				checkPassMoji.Checked = true;
 			} else {
 				checkPassMoji.Checked = false;
 			}
-			sndResult = sc.aAfiReadM("NetTimeSet2", "wOff", 0);
-			if (sndResult == "On") {
+			ReadVal = sc.aAfiReadM("NetTimeSet2", "wOff", 0);
+			if (ReadVal == "On") {
 				checkNetTimeSet.Checked = true;
 			} else {
 				checkNetTimeSet.Checked = false;
@@ -2150,7 +2148,7 @@ namespace F910
 		private void sub_AfiWrite()
 		{
 			string savetxt;
-			int iiRed;
+			int Val;
 
 			sc.aAfiSet(gArcInfoFolder, "MainInfo.Afi", 10);
 			if (radioFcolor2.Checked) {
@@ -2211,9 +2209,9 @@ namespace F910
 				savetxt = "Off";
 			}
 			sc.aAfiWriteM("24jikan", savetxt);
-			iiRed = sc.aCnvToInt32(textKcolor.Text);
-			if (iiRed < 0 | 7 < iiRed) { iiRed = 2; }
-			sc.aAfiWriteN("Kcolor", iiRed);
+			Val = sc.aCnvToInt32(textKcolor.Text);
+			if (Val < 0 | 7 < Val) { Val = 2; }
+			sc.aAfiWriteN("Kcolor", Val);
 			if (checkByouDark.Checked) {
 				savetxt = "On";
 			} else {
@@ -2226,9 +2224,9 @@ namespace F910
 				savetxt = "Off";
 			}
 			sc.aAfiWriteM("MemoEnd", savetxt);
-			iiRed = sc.aCnvToInt32(textTouka.Text);
-			if (iiRed < 20 | 100 < iiRed) { iiRed = 50; }
-			sc.aAfiWriteN("Opacity", iiRed);
+			Val = sc.aCnvToInt32(textTouka.Text);
+			if (Val < 20 | 100 < Val) { Val = 50; }
+			sc.aAfiWriteN("Opacity", Val);
 			if (checkPassMoji.Checked) {
 				savetxt = "On";
 			} else {
@@ -2246,7 +2244,7 @@ namespace F910
 		private void sub_AfiRead_AlarmSet()
 		{
 			string ReadVal;
-			int iiRed;
+			int Val;
 
 			sc.aAfiSet(gArcInfoFolder, "MainInfo.Afi", 10);
 			// Any value other than "am", including a missing key, falls back to "pm".
@@ -2291,48 +2289,48 @@ namespace F910
 				labelAmPm5.ForeColor = Color.Magenta;
 			}
 			ReadVal = sc.aAfiReadM("AlarmHH1", "", 3);
-			iiRed = sc.aCnvToInt32(ReadVal);
+			Val = sc.aCnvToInt32(ReadVal);
 			// The file is allowed to hold 0-23 here, but the text box is shown as is without
 			// conversion, so a stored 15 appears as "15" until the field is left and clamped to
 			// 11.
-			if (iiRed < 0 | 23 < iiRed) { iiRed = 0; }
-			textBoxHH1.Text = sc.aLeftZeroInt(iiRed, 2);
+			if (Val < 0 | 23 < Val) { Val = 0; }
+			textBoxHH1.Text = sc.aLeftZeroInt(Val, 2);
 			ReadVal = sc.aAfiReadM("AlarmHH2", "", 3);
-			iiRed = sc.aCnvToInt32(ReadVal);
-			if (iiRed < 0 | 23 < iiRed) { iiRed = 0; }
-			textBoxHH2.Text = sc.aLeftZeroInt(iiRed, 2);
+			Val = sc.aCnvToInt32(ReadVal);
+			if (Val < 0 | 23 < Val) { Val = 0; }
+			textBoxHH2.Text = sc.aLeftZeroInt(Val, 2);
 			ReadVal = sc.aAfiReadM("AlarmHH3", "", 3);
-			iiRed = sc.aCnvToInt32(ReadVal);
-			if (iiRed < 0 | 23 < iiRed) { iiRed = 0; }
-			textBoxHH3.Text = sc.aLeftZeroInt(iiRed, 2);
+			Val = sc.aCnvToInt32(ReadVal);
+			if (Val < 0 | 23 < Val) { Val = 0; }
+			textBoxHH3.Text = sc.aLeftZeroInt(Val, 2);
 			ReadVal = sc.aAfiReadM("AlarmHH4", "", 3);
-			iiRed = sc.aCnvToInt32(ReadVal);
-			if (iiRed < 0 | 23 < iiRed) { iiRed = 0; }
-			textBoxHH4.Text = sc.aLeftZeroInt(iiRed, 2);
+			Val = sc.aCnvToInt32(ReadVal);
+			if (Val < 0 | 23 < Val) { Val = 0; }
+			textBoxHH4.Text = sc.aLeftZeroInt(Val, 2);
 			ReadVal = sc.aAfiReadM("AlarmHH5", "", 3);
-			iiRed = sc.aCnvToInt32(ReadVal);
-			if (iiRed < 0 | 23 < iiRed) { iiRed = 0; }
-			textBoxHH5.Text = sc.aLeftZeroInt(iiRed, 2);
+			Val = sc.aCnvToInt32(ReadVal);
+			if (Val < 0 | 23 < Val) { Val = 0; }
+			textBoxHH5.Text = sc.aLeftZeroInt(Val, 2);
 			ReadVal = sc.aAfiReadM("AlarmMM1", "", 3);
-			iiRed = sc.aCnvToInt32(ReadVal);
-			if (iiRed < 0 | 59 < iiRed) { iiRed = 0; }
-			textBoxMM1.Text = sc.aLeftZeroInt(iiRed, 2);
+			Val = sc.aCnvToInt32(ReadVal);
+			if (Val < 0 | 59 < Val) { Val = 0; }
+			textBoxMM1.Text = sc.aLeftZeroInt(Val, 2);
 			ReadVal = sc.aAfiReadM("AlarmMM2", "", 3);
-			iiRed = sc.aCnvToInt32(ReadVal);
-			if (iiRed < 0 | 59 < iiRed) { iiRed = 0; }
-			textBoxMM2.Text = sc.aLeftZeroInt(iiRed, 2);
+			Val = sc.aCnvToInt32(ReadVal);
+			if (Val < 0 | 59 < Val) { Val = 0; }
+			textBoxMM2.Text = sc.aLeftZeroInt(Val, 2);
 			ReadVal = sc.aAfiReadM("AlarmMM3", "", 3);
-			iiRed = sc.aCnvToInt32(ReadVal);
-			if (iiRed < 0 | 59 < iiRed) { iiRed = 0; }
-			textBoxMM3.Text = sc.aLeftZeroInt(iiRed, 2);
+			Val = sc.aCnvToInt32(ReadVal);
+			if (Val < 0 | 59 < Val) { Val = 0; }
+			textBoxMM3.Text = sc.aLeftZeroInt(Val, 2);
 			ReadVal = sc.aAfiReadM("AlarmMM4", "", 3);
-			iiRed = sc.aCnvToInt32(ReadVal);
-			if (iiRed < 0 | 59 < iiRed) { iiRed = 0; }
-			textBoxMM4.Text = sc.aLeftZeroInt(iiRed, 2);
+			Val = sc.aCnvToInt32(ReadVal);
+			if (Val < 0 | 59 < Val) { Val = 0; }
+			textBoxMM4.Text = sc.aLeftZeroInt(Val, 2);
 			ReadVal = sc.aAfiReadM("AlarmMM5", "", 3);
-			iiRed = sc.aCnvToInt32(ReadVal);
-			if (iiRed < 0 | 59 < iiRed) { iiRed = 0; }
-			textBoxMM5.Text = sc.aLeftZeroInt(iiRed, 2);
+			Val = sc.aCnvToInt32(ReadVal);
+			if (Val < 0 | 59 < Val) { Val = 0; }
+			textBoxMM5.Text = sc.aLeftZeroInt(Val, 2);
 			// The file codes are 2 blink, 3-5 sounds 1-3, and anything else means off; writing
 			// always stores "1" for off, so "0" and "1" both read back as off.
 			ReadVal = sc.aAfiReadM("AlarmOP1", "0", 0);
@@ -2425,23 +2423,23 @@ namespace F910
 					radioKyushi5.Checked = true;
 					break;
 			}
-			iiRed = sc.aAfiReadN("AlarmSu1", "", 3);
+			Val = sc.aAfiReadN("AlarmSu1", "", 3);
 			// Counts outside 1-29 fall back to 10, while leaving the field clamps to the nearest
 			// bound; example: 0 read from the file shows 10, but 0 typed shows 1.
-			if (iiRed <1 | 29 < iiRed) { iiRed = 10; }
-			textAlarmKaisu1.Text = iiRed.ToString();
-			iiRed = sc.aAfiReadN("AlarmSu2", "", 3);
-			if (iiRed < 1 | 29 < iiRed) { iiRed = 10; }
-			textAlarmKaisu2.Text = iiRed.ToString();
-			iiRed = sc.aAfiReadN("AlarmSu3", "", 3);
-			if (iiRed < 1 | 29 < iiRed) { iiRed = 10; }
-			textAlarmKaisu3.Text = iiRed.ToString();
-			iiRed = sc.aAfiReadN("AlarmSu4", "", 3);
-			if (iiRed < 1 | 29 < iiRed) { iiRed = 10; }
-			textAlarmKaisu4.Text = iiRed.ToString();
-			iiRed = sc.aAfiReadN("AlarmSu5", "", 3);
-			if (iiRed < 1 | 29 < iiRed) { iiRed = 10; }
-			textAlarmKaisu5.Text = iiRed.ToString();
+			if (Val <1 | 29 < Val) { Val = 10; }
+			textAlarmKaisu1.Text = Val.ToString();
+			Val = sc.aAfiReadN("AlarmSu2", "", 3);
+			if (Val < 1 | 29 < Val) { Val = 10; }
+			textAlarmKaisu2.Text = Val.ToString();
+			Val = sc.aAfiReadN("AlarmSu3", "", 3);
+			if (Val < 1 | 29 < Val) { Val = 10; }
+			textAlarmKaisu3.Text = Val.ToString();
+			Val = sc.aAfiReadN("AlarmSu4", "", 3);
+			if (Val < 1 | 29 < Val) { Val = 10; }
+			textAlarmKaisu4.Text = Val.ToString();
+			Val = sc.aAfiReadN("AlarmSu5", "", 3);
+			if (Val < 1 | 29 < Val) { Val = 10; }
+			textAlarmKaisu5.Text = Val.ToString();
 		}
 
 		private void sub_AfiWrite_AlarmSet()
@@ -2569,7 +2567,7 @@ namespace F910
 			}
 		}
 
-		private void sub_SyortcutCheck()
+		private void sub_ShortcutCheck()
 		{
 			string LnkFname = sc.GetLnkFnameInExeFolder();
 
@@ -2636,8 +2634,7 @@ namespace F910
 				Val--;
 				if (Val < 0) { Val = Val + 12; }
 			}
-			DataH = sc.aLeftZeroInt(Val, 2);
-			return DataH;
+			return sc.aLeftZeroInt(Val, 2);
 		}
 
 		private void labelM1_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
@@ -2686,17 +2683,17 @@ namespace F910
 
 		private void sub_HelpFormOpen(string ApliCodeName)
 		{
-			string BufStr;
+			string FormTitle;
 
-			BufStr = "ヘルプ";
+			FormTitle = "ヘルプ";
             // Returns early when this check fails, so the temp settings are not rewritten and no
             // second help window is created.
-            if (!sc.FormOpenZumiCheck_Open(ApliCodeName, BufStr, 10)) { return; }
+            if (!sc.FormOpenZumiCheck_Open(ApliCodeName, FormTitle, 10)) { return; }
 
 			// The help form reads its title, position and file from this temporary file, so every
 			// key must be written before Show.
 			sc.aAfiSet(sc.GetArcFolder_Temp("F000"), "HelpForm.tmp", 15);
-			sc.aAfiWriteM("FormTitle", BufStr);				//フォームタイトル
+			sc.aAfiWriteM("FormTitle", FormTitle);				//フォームタイトル
 			sc.aAfiWriteM("FormLeft", "50");				//フォーム位置 左
 			sc.aAfiWriteM("FormTop", "50");					//フォーム位置 上
 			sc.aAfiWriteM("TopMost", "1");					//フォーム 常に前面へ
