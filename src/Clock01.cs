@@ -942,15 +942,15 @@ namespace F910
             //格納フォルダ切替
             sc.aAfiSet(gArcInfoFolder, "MainInfo.Afi", 15);
 
-            int i1 = sc.GetDisplaySize(1);
-            int i2 = sc.GetDisplaySize(2);
+            int dispWidth = sc.GetDisplaySize(1);
+            int dispHeight = sc.GetDisplaySize(2);
 
             // Afi情報タイトルバー情報の読み込み
-            int i3 = sc.aAfiReadN("FormLeft", "100", 5);
-            int i4 = sc.aAfiReadN("FormTop", "100", 5);
+            int formLeft = sc.aAfiReadN("FormLeft", "100", 5);
+            int formTop = sc.aAfiReadN("FormTop", "100", 5);
 
-            this.Top = sc.aForm_TopCheck(i2, 50, i4, TopMinus);
-            this.Left = sc.aForm_LeftCheck(i1, (FormWidth - 11) - 30, i3, LeftMinus);  //-11はフォームのループ
+            this.Top = sc.aForm_TopCheck(dispHeight, 50, formTop, TopMinus);
+            this.Left = sc.aForm_LeftCheck(dispWidth, (FormWidth - 11) - 30, formLeft, LeftMinus);  //-11はフォームのループ
 
             this.Height = FormHeight;
             this.Width = FormWidth;
@@ -1602,38 +1602,38 @@ namespace F910
         //=========================================================
         private string sub_AlarmLedTip(int AlarmNo)
         {
-            int wii = sc.aCnvToInt32(g_AlarmHH[AlarmNo]);
-            string wA = wii.ToString();
+            int hh = sc.aCnvToInt32(g_AlarmHH[AlarmNo]);
+            string sHH = hh.ToString();
 
             string msg;
-            msg = g_AlarmAP[AlarmNo] + wA + "：" + g_AlarmMM[AlarmNo];
+            msg = g_AlarmAP[AlarmNo] + sHH + "：" + g_AlarmMM[AlarmNo];
 
-            string wB = g_AlarmSU[AlarmNo].ToString() + "回";
+            string sKaisu = g_AlarmSU[AlarmNo].ToString() + "回";
 
-            string wS = "";
+            string sKaisuOto = "";
             if (gSoundFL == 1)
             {
-                wS = wB + "　Sound=On";  //マウスをポイントしたら表示
+                sKaisuOto = sKaisu + "　Sound=On";  //マウスをポイントしたら表示
             }
             else
             {
-                wS = wB + "　Sound=Off";  //マウスをポイントしたら表示
+                sKaisuOto = sKaisu + "　Sound=Off";  //マウスをポイントしたら表示
             }
             // Options 3 to 5 are labeled as sounds 1 to 3, matching the "-2" mapping used when the
             // alarm fires. Any other value shows "--".
             switch (g_AlarmOP[AlarmNo])
             {
                 case 2:
-                    msg = msg + "　点滅　" + wB;
+                    msg = msg + "　点滅　" + sKaisu;
                     break;
                 case 3:
-                    msg = msg + "　音1　" + wS;
+                    msg = msg + "　音1　" + sKaisuOto;
                     break;
                 case 4:
-                    msg = msg + "　音2　" + wS;
+                    msg = msg + "　音2　" + sKaisuOto;
                     break;
                 case 5:
-                    msg = msg + "　音3　" + wS;
+                    msg = msg + "　音3　" + sKaisuOto;
                     break;
                 default:
                     msg = "--";
@@ -1754,7 +1754,7 @@ namespace F910
                 // A left click opens the calendar (mode 1). Any other button opens the plain memo
                 // (mode 2). The panel not in use is moved to x=220, outside the 194 px region, so
                 // it is clipped away instead of hidden.
-                if (e.Button.ToString() == "Left")
+                if (e.Button == MouseButtons.Left)
                 {
                     gDispCalenFL = 1;
                     pictureBoxCalen.Left = 8;
@@ -2597,7 +2597,7 @@ namespace F910
         //----------------------------------------------------------
         private void textPass_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Enter" | e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Enter)
             {
                 // 読込ﾎﾞﾀﾝのｸﾘｯｸｲﾍﾞﾝﾄを実行
                 this.buttonSmemoGet.PerformClick();
