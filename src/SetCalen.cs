@@ -361,27 +361,27 @@ namespace F910
 			gApliCodeName = "F910";
 			gArcInfoFolder = sc.GetArcFolder_Info(gApliCodeName);
 
-			string s1 = "";
-			string s2 = "";
+			string key = "";
+			string dat = "";
 			
 			sf.aAfiall_Set(gArcInfoFolder, "Info1.Afi", 5);
 			sf.aAfiall_ReadInit();
 			for(int i=1; i<=50; i++)
 			{
-				if(sf.aAfiall_Read(ref s1,ref  s2) == false) break;
-				if(s2 == "") break;
+				if(sf.aAfiall_Read(ref key,ref  dat) == false) break;
+				if(dat == "") break;
 				
-				gCheckD1[i] = s2;
+				gCheckD1[i] = dat;
 			}
 
 			sf.aAfiall_Set(gArcInfoFolder, "Info2.Afi", 5);
 			sf.aAfiall_ReadInit();
 			for(int i=1; i<=300; i++)
 			{
-				if(sf.aAfiall_Read(ref s1,ref  s2) == false) break;
-				if(s2 == "") break;
+				if(sf.aAfiall_Read(ref key,ref  dat) == false) break;
+				if(dat == "") break;
 				
-				gCheckD2[i] = s2;
+				gCheckD2[i] = dat;
 			}
 
 			radioButton2.Checked = true;
@@ -396,7 +396,7 @@ namespace F910
 		}
 		private void buttonKousin_Click(object sender, System.EventArgs e)
 		{
-			string s1 = "";
+			string key = "";
 			int iMax;
 			
 			// A list is rewritten only if something changed since loading. Otherwise its file is
@@ -413,8 +413,8 @@ namespace F910
 					if(gCheckD1[i]!="" && gCheckD1[i]!=null)
 					{
 						iMax = iMax + 1;
-						s1 = "D" + sc.aLeftZeroInt(iMax,3);
-						sf.aAfiall_Write_AddLine(s1, gCheckD1[i], 0);
+						key = "D" + sc.aLeftZeroInt(iMax,3);
+						sf.aAfiall_Write_AddLine(key, gCheckD1[i], 0);
 					}
 				}
 				sf.aAfiall_Write_EndMoji();
@@ -429,8 +429,8 @@ namespace F910
 					if(gCheckD2[i]!="" && gCheckD2[i]!=null)
 					{
 						iMax = iMax + 1;
-						s1 = "D" + sc.aLeftZeroInt(iMax,3);
-						sf.aAfiall_Write_AddLine(s1, gCheckD2[i], 0);
+						key = "D" + sc.aLeftZeroInt(iMax,3);
+						sf.aAfiall_Write_AddLine(key, gCheckD2[i], 0);
 					}
 				}
 				sf.aAfiall_Write_EndMoji();
