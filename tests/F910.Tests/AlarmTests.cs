@@ -47,7 +47,7 @@ namespace F910.Tests
             if (DateTime.Now.Second > 47) Thread.Sleep((61 - DateTime.Now.Second) * 1000);
         }
 
-        // Job 4: an alarm set in Set01 (pm 01:30, sound 2, 3 times) plays Wav02 three times in
+        // An alarm set in Set01 (pm 01:30, sound 2, 3 times) plays Wav02 three times in
         // the minute 13:30, on even seconds.
         [Fact]
         public void AlarmSetInSettingsPlaysItsSoundTheRepeatCount()
@@ -105,7 +105,7 @@ namespace F910.Tests
             Assert.Equal(1, Plays(1));
         }
 
-        // Job 5: with the hourly chime on, Wav04 sounds once at the full hour.
+        // With the hourly chime on, Wav04 sounds once at the full hour.
         [Fact]
         public void HourlyChimeSoundsOnceAtTheFullHour()
         {
@@ -114,7 +114,7 @@ namespace F910.Tests
             Assert.Equal(1, Plays(4));
         }
 
-        // Job 5: with trade hours on, a weekday's 09:00 plays the session chime Wav06 and not the
+        // With trade hours on, a weekday's 09:00 plays the session chime Wav06 and not the
         // hourly chime; on a Saturday only the hourly chime sounds.
         [Fact]
         public void TradeChimeOnWeekdaysOnlyAndInsteadOfTheHourlyChime()
@@ -129,7 +129,7 @@ namespace F910.Tests
             Assert.Equal(1, Plays(6));
         }
 
-        // Job 6: Set01's test labels play Wav01-Wav03 while 'sound' is ticked, nothing otherwise.
+        // Set01's test labels play Wav01-Wav03 while 'sound' is ticked, nothing otherwise.
         [Fact]
         public void SoundTestLabelsPlayWhileSoundIsTicked()
         {

@@ -32,7 +32,7 @@ namespace F910.Tests
             return Get<Label>(clock, "labelCalenInfo").Text;
         }
 
-        // Job 8: a left click on the date opens the month calendar; today is yellow, Sundays red,
+        // A left click on the date opens the month calendar; today is yellow, Sundays red,
         // Saturdays blue, holidays framed magenta, private dates in their tag's colour; yyyy and
         // mm patterns apply to the month shown; hovering shows a day's text; the arrows change
         // the month; another click closes it.
@@ -77,7 +77,7 @@ namespace F910.Tests
             Assert.Equal(32, clock.Height);
         }
 
-        // Job 9: at start the Info1.Afi beside the program is copied into the settings folder
+        // At start the Info1.Afi beside the program is copied into the settings folder
         // when its Kdate differs from the copy there, and only then.
         [Fact]
         public void HolidayDataIsCopiedWhenItsKdateDiffers()
@@ -118,7 +118,7 @@ namespace F910.Tests
             Assert.EndsWith("[END]\n" + shipped.Substring(shipped.IndexOf("Kdate=")), text);
         }
 
-        // Job 10: the info line opens SetCalen; private dates are added, corrected, deleted and
+        // The info line opens SetCalen; private dates are added, corrected, deleted and
         // loaded back by double click; bad input is refused with a message; "更新" writes
         // Info2.Afi and the calendar shows the change.
         [Fact]

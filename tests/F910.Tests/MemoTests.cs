@@ -14,7 +14,7 @@ namespace F910.Tests
             return clock;
         }
 
-        // Job 11: a right click on the date opens Memo.txt; typing enables "保存", which writes it
+        // A right click on the date opens Memo.txt; typing enables "保存", which writes it
         // and closes the board; the stamp inserts date and time at the caret; 'memo end' opens it
         // at the end; closing with unsaved changes asks first; "クリア" and saving an empty memo
         // delete the file.
@@ -54,7 +54,7 @@ namespace F910.Tests
             Assert.False(File.Exists(gInfo + "Memo.txt"));
         }
 
-        // Job 12: a 2-6 letter password and "読込" open Memo.sec; saving encrypts it under the
+        // A 2-6 letter password and "読込" open Memo.sec; saving encrypts it under the
         // password; a wrong password is refused; Enter in the password box reads; "FDELETE" deletes
         // the file after asking.
         [Fact]

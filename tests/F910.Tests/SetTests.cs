@@ -25,7 +25,7 @@ namespace F910.Tests
             });
         }
 
-        // Job 13: the startup button copies the .lnk beside the program into the Startup folder,
+        // The startup button copies the .lnk beside the program into the Startup folder,
         // or deletes it there, and its caption follows; without a .lnk it is disabled.
         [Fact]
         public void StartupShortcutToggles()
@@ -60,7 +60,7 @@ namespace F910.Tests
             }
         }
 
-        // Job 14: the link button opens the maker's address with the desktop's handler.
+        // The link button opens the maker's address with the desktop's handler.
         [Fact]
         public void LinkButtonOpensTheWebPage()
         {
@@ -68,7 +68,7 @@ namespace F910.Tests
             Assert.Equal("http://www.vendor.example\n", Browsed());
         }
 
-        // Job 15: the "EXE" label puts the program's full path on the clipboard.
+        // The "EXE" label puts the program's full path on the clipboard.
         [Fact]
         public void ExeLabelPutsTheProgramPathOnTheClipboard()
         {
@@ -76,7 +76,7 @@ namespace F910.Tests
             Assert.Equal(Application.ExecutablePath, Clipboard.GetText());
         }
 
-        // Job 16: the help button opens the help window with HelpM2.art; a second click while it
+        // The help button opens the help window with HelpM2.art; a second click while it
         // is open opens none; after it closes the button opens it again.
         [Fact]
         public void HelpButtonOpensOneHelpWindow()
@@ -99,7 +99,7 @@ namespace F910.Tests
             });
         }
 
-        // Job 17: middle, left, left, left on the version label opens the settings folder; other
+        // Middle, left, left, left on the version label opens the settings folder; other
         // sequences open nothing.
         [Fact]
         public void ClickCodeOpensTheSettingsFolder()

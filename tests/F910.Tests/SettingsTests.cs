@@ -8,7 +8,7 @@ namespace F910.Tests
 {
     public class SettingsTests : Kankyou
     {
-        // Job 2: dragging the time moves the window; with top lock on, letting go snaps it to the top.
+        // Dragging the time moves the window; with top lock on, letting go snaps it to the top.
         [Fact]
         public void DraggingTheTimeMovesTheWindowAndTopLockSnapsItUp()
         {
@@ -23,7 +23,7 @@ namespace F910.Tests
             Assert.Equal(new Point(250, 0), clock.Location);
         }
 
-        // Job 3: "?" opens Set01 filled from MainInfo.Afi; "更新" writes every option and alarm, and
+        // "?" opens Set01 filled from MainInfo.Afi; "更新" writes every option and alarm, and
         // the clock applies them when the dialog closes.
         [Fact]
         public void SettingsDialogWritesEveryOptionAndTheClockAppliesThem()
@@ -88,7 +88,7 @@ namespace F910.Tests
             Assert.Equal(afi, File.ReadAllText(gInfo + "MainInfo.Afi"));
         }
 
-        // Job 7: when the mouse leaves, the window fades to the set opacity and, in compact mode,
+        // When the mouse leaves, the window fades to the set opacity and, in compact mode,
         // shrinks to the time strip; it grows back when the mouse returns.
         [Fact]
         public void FadeAndCompactMode()

@@ -8,7 +8,7 @@ namespace F910.Tests
 {
     public class StartTests : Kankyou
     {
-        // Job 1: Main runs the clock at 100,100, it shows time, seconds, LEDs and date, and a
+        // Main runs the clock at 100,100, it shows time, seconds, LEDs and date, and a
         // double click on the time closes it and saves the position.
         [Fact]
         public void MainShowsTheTimeAndDoubleClickClosesAndSavesThePosition()
