@@ -1808,11 +1808,6 @@ namespace F910
         private void buttonCalenDown_Click(object sender, EventArgs e)
         {
             panelMemo.Focus();
-            if (pictureBoxCalen.Image != null)
-            {
-                pictureBoxCalen.Image.Dispose();
-            }
-            pictureBoxCalen.Image = null;
             sub_CalendarDown();
             sub_CalendarDisp();
         }
@@ -1822,11 +1817,6 @@ namespace F910
         private void buttonCalenUp_Click(object sender, EventArgs e)
         {
             panelMemo.Focus();
-            if (pictureBoxCalen.Image != null)
-            {
-                pictureBoxCalen.Image.Dispose();
-            }
-            pictureBoxCalen.Image = null;
             sub_CalendarUp();
             sub_CalendarDisp();
         }
